@@ -26,7 +26,7 @@ namespace Microsoft.Xaml.Behaviors
 	public static class Interaction
 	{
 		private static readonly DependencyProperty BehaviorsProperty =
-			DependencyProperty.RegisterAttached("ShadowBehaviors", typeof(BehaviorCollection), typeof(Interaction), new PropertyMetadata(null));
+			DependencyProperty.RegisterAttached("Behaviors", typeof(BehaviorCollection), typeof(Interaction), new PropertyMetadata(null));
 
 		/// <summary>
 		/// Returns the element's own collection, created on the first call.
