@@ -17,8 +17,14 @@ namespace Behaviors
 
         protected override void OnDetaching()
         {
-            // Opened and Closed handlers stay subscribed after detaching.
             base.OnDetaching();
+            AssociatedObject.Opened -= AssociatedObject_Opened;
+            AssociatedObject.Closed -= AssociatedObject_Closed;
+            // Detached while open, Closed no longer comes here, so the main window is enabled now.
+            if (AssociatedObject.IsOpen)
+            {
+                MainWindow.window.IsHitTestVisible = true;
+            }
         }
 
         private void AssociatedObject_Opened(object sender, System.EventArgs e)

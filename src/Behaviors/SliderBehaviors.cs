@@ -53,9 +53,9 @@ namespace Behaviors
                 // Example: Minimum 0, Maximum 100, ratio 0.37 gives 37.
                 double selectValue = this.AssociatedObject.Minimum + ((this.AssociatedObject.Maximum - this.AssociatedObject.Minimum) * ratio);
 
-                // Snaps down to a tick multiple, e.g. TickFrequency 5 turns 37 into 35; counted
-                // from zero, not from Minimum.
-                this.AssociatedObject.Value = (this.AssociatedObject.TickFrequency * Math.Floor(selectValue / this.AssociatedObject.TickFrequency));
+                // Snaps down to a tick counted from Minimum, e.g. Minimum 0 and TickFrequency 5 turn
+                // 37 into 35.
+                this.AssociatedObject.Value = this.AssociatedObject.Minimum + (this.AssociatedObject.TickFrequency * Math.Floor((selectValue - this.AssociatedObject.Minimum) / this.AssociatedObject.TickFrequency));
 
                 if (this.AssociatedObject.IsMouseCaptured == false)
                 {
