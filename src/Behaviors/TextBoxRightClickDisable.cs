@@ -16,7 +16,7 @@ namespace Behaviors
         protected override void OnDetaching()
         {
             base.OnDetaching();
-            AssociatedObject.Initialized -= AssociatedObject_Initialized; ;
+            AssociatedObject.Initialized -= AssociatedObject_Initialized;
         }
 
         private void AssociatedObject_Initialized(object sender, System.EventArgs e)
