@@ -53,15 +53,13 @@ namespace Behaviors
 				return;
 			}
 
+			// A trailing percent sign is stripped so percentage fields still parse; the sign
+			// is not written back.
+			if (double.TryParse(textBox.Text.Replace("%", ""), out var value))
 			{
-				// A trailing percent sign is stripped so percentage fields still parse; the sign
-				// is not written back.
-				if (double.TryParse(textBox.Text.Replace("%", ""), out var value))
-				{
-					// One wheel notch is a delta of 120, so each notch adds or subtracts one
-					// WheelUnit.
-					textBox.Text = (value + ((e.Delta / 120f) * WheelUnit)).ToString();
-				}
+				// One wheel notch is a delta of 120, so each notch adds or subtracts one
+				// WheelUnit.
+				textBox.Text = (value + ((e.Delta / 120f) * WheelUnit)).ToString();
 			}
 		}
 
