@@ -59,7 +59,7 @@ namespace Behaviors
 			{
 				// One wheel notch is a delta of 120, so each notch adds or subtracts one
 				// WheelUnit.
-				textBox.Text = (value + ((e.Delta / 120f) * WheelUnit)).ToString();
+				textBox.Text = (value + ((e.Delta / (float)Mouse.MouseWheelDeltaForOneLine) * WheelUnit)).ToString();
 			}
 		}
 
