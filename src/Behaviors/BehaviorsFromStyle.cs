@@ -36,11 +36,11 @@ namespace Behaviors
 
 				    var bc = Interaction.GetBehaviors(sender);
 
-				    foreach (var pp in styleBehaviorCollection)
+				    foreach (var behavior in styleBehaviorCollection)
 				    {
 					    // Each target gets its own clone because a behavior instance attaches to
 					    // only one object, and style setters share one collection across elements.
-					    bc.Add((Behavior)pp.Clone());
+					    bc.Add((Behavior)behavior.Clone());
 				    }
 			    }
 
