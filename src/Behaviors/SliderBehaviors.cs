@@ -5,7 +5,7 @@ using System.Windows.Input;
 
 namespace Behaviors
 {
-    public class SliderBehaviors : Microsoft.Xaml.Behaviors.Behavior<Slider>
+    public class SliderBehaviors : Behavior<Slider>
     {
         protected override void OnAttached()
         {
